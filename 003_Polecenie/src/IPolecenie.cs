@@ -1,0 +1,10 @@
+namespace Polecenie;
+
+/// <summary>
+/// Keeps the check apart from the action, so a caller can test before executing.
+/// </summary>
+interface IPolecenie
+{
+    bool CzyMożnaWykonć();
+    void Wykonaj();
+}

@@ -1,0 +1,24 @@
+namespace Polecenie;
+
+class PoleceniePrzelewu : IPolecenie
+{
+    private Konto kontoPłatnika;
+    private Konto kontoOdbiorcy;
+    private decimal kwotaPrzelewu;
+
+    /// <summary>
+    /// The check itself withdraws the amount, so each call moves money out of the payer.
+    /// </summary>
+    public bool CzyMożnaWykonać()
+    {
+        return kontoPłatnika.Wypłata(kwotaPrzelewu);
+    }
+
+    public void Wykonaj()
+    {
+        if (CzyMożnaWykonać())
+        {
+            kontoOdbiorcy.Wpłata(kwotaPrzelewu);
+        }
+    }
+}
