@@ -37,6 +37,21 @@ namespace Polecenie
             Console.WriteLine("Salda przed przelewem");
             konto1.WyświetlSaldo();
             konto2.WyświetlSaldo();
+
+            // Tworzenie uharmonogramowanych poleceń przelewu.
+            IPolecenie[] polecenia =
+            {
+                new PoleceniePrzelewu(konto1, konto2, 1000),
+                // konto2 holds 1700 by then, so this transfer is refused.
+                new PoleceniePrzelewu(konto2, konto1, 2000)
+            };
+            // Wykonanie poleceń po kolei.
+            foreach (IPolecenie p in polecenia)
+                p.Wykonaj();
+
+            Console.WriteLine("Salda po przelewie");
+            konto1.WyświetlSaldo();
+            konto2.WyświetlSaldo();
         }
     }
 
