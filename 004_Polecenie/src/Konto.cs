@@ -11,6 +11,11 @@ class Konto
     private decimal saldo;
     private string nazwa;
 
+    public Konto(string nazwa)
+    {
+        this.nazwa = nazwa;
+    }
+
     public void Wpłata(decimal kwota)
     {
         if (kwota > 0)
@@ -51,7 +56,7 @@ class Konto
 
     public void WyświetlSaldo()
     {
-        Console.WriteLine($"Saldo twojego konta to{saldo} zł.");
+        Console.WriteLine($"Saldo twojego konta to {saldo} zł.");
     }
 
     public static bool Przelew(Konto kontoPłatnika, Konto kontoOdbiorcy, decimal kwota)

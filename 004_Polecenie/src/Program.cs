@@ -5,7 +5,7 @@ class Program
     #region Test3 Bankowość Elektroniczna
     static void Main(string[] args)
     {
-        Konto czarekKonto = new Konto();
+        Konto czarekKonto = new Konto("Czarek");
 
         czarekKonto.WyświetlSaldo();
         czarekKonto.Wpłata(53688.91m);
@@ -14,10 +14,17 @@ class Program
         czarekKonto.Wypłata(67601.82m);
         czarekKonto.WyświetlSaldo();
 
-        Konto maksKonto = new Konto();
+        Konto maksKonto = new Konto("Maks");
         // Succeeds, leaving 53688.91 - 15824.90 = 37864.01 on the payer and 15824.90 on the
         // receiver.
         Konto.Przelew(czarekKonto, maksKonto, 15824.90m);
+
+        czarekKonto.WyświetlSaldo();
+        maksKonto.WyświetlSaldo();
+
+        // Wykonaj alone: its check already withdraws, so asking it first would withdraw twice.
+        IPolecenie polecenie = new PoleceniePrzelewu(maksKonto, czarekKonto, 824.90m);
+        polecenie.Wykonaj();
 
         czarekKonto.WyświetlSaldo();
         maksKonto.WyświetlSaldo();
