@@ -7,12 +7,22 @@ namespace Polecenie;
 /// </summary>
 class PoleceniePrzekaźnikowe : IPolecenie
 {
+    private string nazwa;
+    private Przekaźnik przekaźnik;
+
+    public PoleceniePrzekaźnikowe(string nazwa, Przekaźnik przekaźnik)
+    {
+        this.nazwa = nazwa;
+        this.przekaźnik = przekaźnik;
+    }
+
     public bool CzyMożnaWykonć()
     {
-        return false;
+        return true;
     }
 
     public void Wykonaj()
     {
+        Console.WriteLine($"{nazwa}: {przekaźnik.Zlicz()}");
     }
 }

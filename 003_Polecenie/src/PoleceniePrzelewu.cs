@@ -7,12 +7,24 @@ namespace Polecenie;
 /// </summary>
 class PoleceniePrzelewu : IPolecenie
 {
+    private Konto kontoPłatnika;
+    private Konto kontoOdbiorcy;
+    private decimal kwota;
+
+    public PoleceniePrzelewu(Konto kontoPłatnika, Konto kontoOdbiorcy, decimal kwota)
+    {
+        this.kontoPłatnika = kontoPłatnika;
+        this.kontoOdbiorcy = kontoOdbiorcy;
+        this.kwota = kwota;
+    }
+
     public bool CzyMożnaWykonć()
     {
-        return false;
+        return kontoPłatnika.Saldo >= kwota;
     }
 
     public void Wykonaj()
     {
+        Konto.Przelew(kontoPłatnika, kontoOdbiorcy, kwota);
     }
 }
