@@ -11,6 +11,8 @@ class Konto
     private decimal saldo;
     private string nazwa;
 
+    public decimal Saldo => saldo;
+
     public Konto(string nazwa)
     {
         this.nazwa = nazwa;

@@ -14,16 +14,16 @@ class PoleceniePrzelewu : IPolecenie
     }
 
     /// <summary>
-    /// The check itself withdraws the amount, so each call moves money out of the payer.
+    /// Only checks that the payer holds the amount; nothing is withdrawn.
     /// </summary>
     public bool CzyMożnaWykonać()
     {
-        return kontoPłatnika.Wypłata(kwotaPrzelewu);
+        return kontoPłatnika.Saldo >= kwotaPrzelewu;
     }
 
     public void Wykonaj()
     {
-        if (CzyMożnaWykonać())
+        if (kontoPłatnika.Wypłata(kwotaPrzelewu))
         {
             kontoOdbiorcy.Wpłata(kwotaPrzelewu);
         }

@@ -22,9 +22,11 @@ class Program
         czarekKonto.WyświetlSaldo();
         maksKonto.WyświetlSaldo();
 
-        // Wykonaj alone: its check already withdraws, so asking it first would withdraw twice.
         IPolecenie polecenie = new PoleceniePrzelewu(maksKonto, czarekKonto, 824.90m);
-        polecenie.Wykonaj();
+        if (polecenie.CzyMożnaWykonać())
+        {
+            polecenie.Wykonaj();
+        }
 
         czarekKonto.WyświetlSaldo();
         maksKonto.WyświetlSaldo();
