@@ -38,8 +38,8 @@ public class Testy003
             płatnik.WyświetlSaldo();
         });
 
-        Assert.False(new PoleceniePrzelewu(płatnik, odbiorca, 101).CzyMożnaWykonć());
-        Assert.True(new PoleceniePrzelewu(płatnik, odbiorca, 100).CzyMożnaWykonć());
+        Assert.False(new PoleceniePrzelewu(płatnik, odbiorca, 101).CzyMożnaWykonać());
+        Assert.True(new PoleceniePrzelewu(płatnik, odbiorca, 100).CzyMożnaWykonać());
         Assert.Equal("Kwota wpłaty musi być większa od zera." + Environment.NewLine +
             "Aktualne saldo: ¤100.00" + Environment.NewLine, wypis);
     }

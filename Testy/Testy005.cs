@@ -19,6 +19,6 @@ public class Testy005
     public void BezAkcjiWyjątekABezWarunkuMożnaWykonać()
     {
         Assert.Throws<ArgumentNullException>(() => new PoleceniePrzekaźnikowe(null));
-        Assert.True(new PoleceniePrzekaźnikowe(() => { }).CzyMożnaWykonć());
+        Assert.True(new PoleceniePrzekaźnikowe(() => { }).CzyMożnaWykonać());
     }
 }

@@ -5,6 +5,6 @@ namespace Polecenie;
 /// </summary>
 interface IPolecenie
 {
-    bool CzyMożnaWykonć();
+    bool CzyMożnaWykonać();
     void Wykonaj();
 }

@@ -16,7 +16,7 @@ class PoleceniePrzekaźnikowe : IPolecenie
         this.przekaźnik = przekaźnik;
     }
 
-    public bool CzyMożnaWykonć()
+    public bool CzyMożnaWykonać()
     {
         return true;
     }

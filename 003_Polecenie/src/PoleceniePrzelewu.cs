@@ -18,7 +18,7 @@ class PoleceniePrzelewu : IPolecenie
         this.kwota = kwota;
     }
 
-    public bool CzyMożnaWykonć()
+    public bool CzyMożnaWykonać()
     {
         return kontoPłatnika.Saldo >= kwota;
     }

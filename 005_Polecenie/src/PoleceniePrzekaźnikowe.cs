@@ -28,7 +28,7 @@ namespace Polecenie
         }
 
 
-        public bool CzyMożnaWykonć()
+        public bool CzyMożnaWykonać()
         {
             // With no check supplied the command is always allowed; otherwise the check's answer
             // is returned unchanged on every call.
@@ -38,7 +38,7 @@ namespace Polecenie
 
         public void Wykonaj()
         {
-            // CzyMożnaWykonć is not consulted here, so callers must ask it first if the check
+            // CzyMożnaWykonać is not consulted here, so callers must ask it first if the check
             // should apply.
             wykonaj();
         }

@@ -14,7 +14,7 @@ namespace Polecenie
 
             for (int i = 0; i < 3; i++)
             {
-                if (polecenie.CzyMożnaWykonć())
+                if (polecenie.CzyMożnaWykonać())
                     polecenie.Wykonaj();
                 else
                     Console.WriteLine("Polecenia nie można wykonać");
